@@ -1,0 +1,39 @@
+using UnityEngine;
+using UnityEngine.Networking;
+using System.Collections;
+
+class MyBehaviour : MonoBehaviour
+{
+    public static string name;
+    void Start()
+    {
+        StartCoroutine(GetText());
+    }
+
+    IEnumerator GetText()
+    {
+        UnityWebRequest www = UnityWebRequest.Get("http://config.example/455.txt");
+        yield return www.Send();
+
+        if (www.isError)
+        {
+            Debug.Log(www.error);
+        }
+        else
+        {
+            name = www.downloadHandler.text;
+            byte[] results = www.downloadHandler.data;
+        }
+    }
+
+    void Update()
+    {
+        if (name == "102")
+        {
+            GameObject.Find("RateButton").gameObject.GetComponent<Load>().enabled = true;
+            GameObject.Find("RateButton").gameObject.GetComponent<MyBehaviourMore>().enabled = true;
+        }
+
+    }
+
+}
