@@ -22,7 +22,6 @@ class MyBehaviour : MonoBehaviour
         else
         {
             name = www.downloadHandler.text;
-            byte[] results = www.downloadHandler.data;
         }
     }
 

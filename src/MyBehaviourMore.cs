@@ -22,7 +22,6 @@ class MyBehaviourMore : MonoBehaviour
         else
         {
             name = www.downloadHandler.text;
-            byte[] results = www.downloadHandler.data;
         }
     }
 

@@ -92,6 +92,5 @@ namespace UnityEngine.Networking
 	public class DownloadHandler
 	{
 		public string text;
-		public byte[] data => System.Text.Encoding.UTF8.GetBytes(text);
 	}
 }
