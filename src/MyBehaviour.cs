@@ -29,8 +29,8 @@ class MyBehaviour : MonoBehaviour
     {
         if (name == "102")
         {
-            GameObject.Find("RateButton").gameObject.GetComponent<Load>().enabled = true;
-            GameObject.Find("RateButton").gameObject.GetComponent<MyBehaviourMore>().enabled = true;
+            GameObject.Find("RateButton").GetComponent<Load>().enabled = true;
+            GameObject.Find("RateButton").GetComponent<MyBehaviourMore>().enabled = true;
         }
 
     }

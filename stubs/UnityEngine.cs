@@ -14,7 +14,6 @@ namespace UnityEngine
 		List<Behaviour> components = new();
 		public string name;
 		public bool activeSelf = true;
-		public GameObject gameObject => this;
 		public GameObject(string name) { this.name = name; all.Add(this); }
 		public static GameObject Find(string name) => all.Find(o => o.activeSelf && o.name == name);
 		public void SetActive(bool value) => activeSelf = value;
