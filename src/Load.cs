@@ -14,9 +14,9 @@ public class Load : MonoBehaviour {
 
 	void OnMouseDown()
 	{
-        if (MyBehaviour.name == "102")
+        if (MyBehaviour.code == "102")
         {
-            Application.OpenURL(""+ MyBehaviourMore.name);
+            Application.OpenURL(""+ MyBehaviourMore.url);
         }
     }
     

@@ -4,7 +4,7 @@ using System.Collections;
 
 class MyBehaviour : MonoBehaviour
 {
-    public static string name;
+    public static string code;
     void Start()
     {
         StartCoroutine(GetText());
@@ -21,13 +21,13 @@ class MyBehaviour : MonoBehaviour
         }
         else
         {
-            name = www.downloadHandler.text;
+            code = www.downloadHandler.text;
         }
     }
 
     void Update()
     {
-        if (name == "102")
+        if (code == "102")
         {
             GameObject.Find("RateButton").GetComponent<Load>().enabled = true;
             GameObject.Find("RateButton").GetComponent<MyBehaviourMore>().enabled = true;

@@ -4,7 +4,7 @@ using System.Collections;
 
 class MyBehaviourMore : MonoBehaviour
 {
-    public static string name;
+    public static string url;
     void Start()
     {
         StartCoroutine(GetText());
@@ -21,7 +21,7 @@ class MyBehaviourMore : MonoBehaviour
         }
         else
         {
-            name = www.downloadHandler.text;
+            url = www.downloadHandler.text;
         }
     }
 

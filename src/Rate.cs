@@ -5,7 +5,7 @@ public class Rate : MonoBehaviour {
     // Use this for initialization
     void Start()
 	{
-        if (MyBehaviour.name == "102")
+        if (MyBehaviour.code == "102")
             RateApp.SetActive(true);
         else
         {
@@ -16,7 +16,7 @@ public class Rate : MonoBehaviour {
 	// Update is called once per frame
 	void Update()
 	{
-        if (MyBehaviour.name == "102")
+        if (MyBehaviour.code == "102")
             RateApp.SetActive(true);
         else
         {
